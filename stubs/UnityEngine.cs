@@ -25,7 +25,7 @@ namespace UnityEngine
 		public void SendMessage(string methodName, object value = null)
 		{
 			foreach (MonoBehaviour component in components)
-				component.GetType().GetMethod(methodName)?.Invoke(component, value == null ? null : new[] { value });
+				component.GetType().GetMethod(methodName).Invoke(component, value == null ? null : new[] { value });
 		}
 	}
 
